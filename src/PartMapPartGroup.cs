@@ -24,7 +24,7 @@ namespace prtaddpartgp_
     /// </summary>
     public class PartMapPartGroup : IILBO, IContext, IIlboCallOut
     {
-        #region IIlbs//ILBO.cs
+        #region IILBO Members
 
         /// <summary>
         /// Returns null, which means this class supplies no control for any ID.
